@@ -1,0 +1,7 @@
+namespace GalbeLor.DravaTo.Model.Enums
+{
+    public enum EProjectType
+    {
+        DravaTo = 1
+    }
+}

@@ -1,0 +1,8 @@
+namespace GalbeLor.DravaTo.Model.Enums
+{
+    public enum EUserKeys
+    {
+        ShareProfileQrCode = 1,
+        ShareProfilePulicQrCode = 2
+    }
+}

@@ -1,0 +1,7 @@
+namespace GalbeLor.DravaTo.Model.Models
+{
+    public class UpdateLangCodeByDeviceId
+    {
+        public string? DeviceId { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace GalbeLor.DravaTo.Model.Models
+{
+    public class UserInvitationCheck
+    {
+        public String Key { get; set; }
+    }
+}
