@@ -33,19 +33,19 @@ public class SbUserPrivacySettings : BaseModel
     [Column("last_seen_date")]
     public short last_seen_date { get; set; }
 
-    /// <see cref="Enums.ELastSeenDate"/>
+    /// <see cref="Enums.EOnlineStatus"/>
     [Column("online_status")]
     public short online_status { get; set; }
 
-    /// <see cref="Enums.ERemoveMessageWhen"/>
+    /// <see cref="Enums.ERemoveMessagesAfterWhen"/>
     [Column("remove_messages_after_when")]
     public short remove_messages_after_when { get; set; }
 
-    /// <see cref="Enums.ERemoveMessageAfterTime"/>
+    /// <see cref="Enums.ERemoveMessagesAfterTime"/>
     [Column("remove_messages_after_time")]
     public short? remove_messages_after_time { get; set; }
 
-    /// <see cref="Enums.ERemoveMessageWhen"/>
+    /// <see cref="Enums.EClearMessagesWhen"/>
     [Column("clear_messages_when")]
     public short? clear_messages_when { get; set; }
 
@@ -83,11 +83,11 @@ public class SbUserPrivacySettings : BaseModel
     [Column("is_can_save_my_uploaded_files_and_photos")]
     public bool is_can_save_my_uploaded_files_and_photos { get; set; }
 
-    /// <see cref="Enums.EContactSegmentationProfileImage"/>
+    /// <see cref="Enums.EProfilePhotoView"/>
     [Column("profile_photo_view")]
     public short profile_photo_view { get; set; }
 
-    /// <see cref="Enums.EContactSegmentationUsername"/>
+    /// <see cref="Enums.EUsernameView"/>
     [Column("username_view")]
     public short username_view { get; set; }
 }
