@@ -39,7 +39,7 @@ public class SbLinkSessions : BaseModel
 		/// lowercase enum names and comparisons must match that case.
 		/// </summary>
 		[Column("status")]
-    public string Status { get; set; } = Models.LinkSessionStatus.Pending.ToString()?.ToLowerInvariant() ?? "";
+    public string Status { get; set; } = Models.LinkSessionStatus.Pending.ToString().ToLowerInvariant();
 
 		[Column("challenge")]
     public string Challenge { get; set; }
