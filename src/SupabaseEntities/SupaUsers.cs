@@ -4,7 +4,7 @@ using Supabase.Postgrest.Models;
 namespace GalbeLor.DravaTo.Model.SupabaseEntities;
 
 /// <summary>
-/// Maps rows of tbl_users; the class name differs from the file name.
+/// Maps rows of tbl_users.
 /// </summary>
 [Table("tbl_users")]
 public class SupaUsers : BaseModel
